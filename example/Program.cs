@@ -1,0 +1,6 @@
+using com.quavimex.goodad;
+
+GoodAdBinding.InitializeSetting();
+GoodAdBinding.showDefault();
+GoodAdBinding.showFullscreen();
+GoodAdBinding.showMovie();
