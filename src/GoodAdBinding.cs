@@ -19,7 +19,7 @@ namespace com.quavimex.goodad
 
 		public static void showFullscreen()
 		{
-			_Show();
+			_ShowFullscreen();
 		}
 
 		public static void showMovie()
@@ -43,7 +43,7 @@ namespace com.quavimex.goodad
 			}
 		}
 			
-		private static void _Show()
+		private static void _ShowFullscreen()
 		{
 			using(var goodAD = new AndroidJavaClass("com.example.quavimex.samplelib.goodADSamplePlugin"))
 			{
